@@ -31,7 +31,7 @@ namespace FormLab2
         {
             PerimeterTriangle();
 		}
-		public void SquareIsoscelesTriangel() 
+		public void SquareIsoscelesTriangle() 
 		{
 			SquareTriangle();
 		}

@@ -26,7 +26,7 @@ namespace FormLab2
         {
             Assert.False(new IsoscelesTriangle(1, 1, 5).IsIsoscelesTriangle());
             IsoscelesTriangle triangle = new IsoscelesTriangle(5, 5, 6);
-            triangle.SquareIsoscelesTriangel();
+            triangle.SquareIsoscelesTriangle();
             Assert.Equal(12, triangle.square);
         }
     }
