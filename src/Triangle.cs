@@ -7,9 +7,9 @@ namespace FormLab2
         protected double sideA;
         protected double sideB;
         protected double sideC;
-        double a;
-        double b;
-        double c;
+        double angleA;
+        double angleB;
+        double angleC;
         double perimeter;
         double p;
         public double square;
@@ -33,15 +33,15 @@ namespace FormLab2
             CornerTriangle();
             PerimeterTriangle();
             SquareTriangle();
-            return ("Triangle is " + "(a = " + sideA + "; b = " + sideB + "; c = " + sideC + ")" + "\nCorners triangle are" + "(a = " + a + "; b = " + b + "; c = " + c + ")" + "\nPerimeter triangle is " + perimeter + "\nSquare triangle is " + square);
+            return ("Triangle is " + "(a = " + sideA + "; b = " + sideB + "; c = " + sideC + ")" + "\nCorners triangle are" + "(a = " + angleA + "; b = " + angleB + "; c = " + angleC + ")" + "\nPerimeter triangle is " + perimeter + "\nSquare triangle is " + square);
         }
         public void CornerTriangle()
         {
             // Law of cosines solved for the angle opposite sideA, converted from radians to
             // degrees. For sides 3, 4, 5 the angle opposite 5 comes out as 90.
-            a = Math.Acos((Math.Pow(sideA, 2) - (Math.Pow(sideB, 2) + Math.Pow(sideC, 2))) / (-2 * sideB * sideC))*180/Math.PI;
-            b = Math.Acos((Math.Pow(sideB, 2) - (Math.Pow(sideA, 2) + Math.Pow(sideC, 2))) / (-2 * sideA * sideC))*180/Math.PI;
-            c = Math.Acos((Math.Pow(sideC, 2) - (Math.Pow(sideB, 2) + Math.Pow(sideA, 2))) / (-2 * sideB * sideA))*180/Math.PI;
+            angleA = Math.Acos((Math.Pow(sideA, 2) - (Math.Pow(sideB, 2) + Math.Pow(sideC, 2))) / (-2 * sideB * sideC))*180/Math.PI;
+            angleB = Math.Acos((Math.Pow(sideB, 2) - (Math.Pow(sideA, 2) + Math.Pow(sideC, 2))) / (-2 * sideA * sideC))*180/Math.PI;
+            angleC = Math.Acos((Math.Pow(sideC, 2) - (Math.Pow(sideB, 2) + Math.Pow(sideA, 2))) / (-2 * sideB * sideA))*180/Math.PI;
         }
         public void PerimeterTriangle()
         {
